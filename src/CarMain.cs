@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class CarMain : MonoBehaviour
+{
+	public static float forwardValue;
+	public static float reverseValue;
+}

@@ -16,11 +16,11 @@ public class carclickBreak : UnityEngine.MonoBehaviour
 		{
 			// Turn rate is tilt × 150 degrees per second, scaled by frame time; a 0.2 tilt turns
 			// 30°/s.
-			gameObject.transform.Rotate(new UnityEngine.Vector3(0, UnityEngine.Input.acceleration.x*150*UnityEngine.Time.deltaTime, (float)(0)));
+			gameObject.transform.Rotate(new UnityEngine.Vector3(0, UnityEngine.Input.acceleration.x*150*UnityEngine.Time.deltaTime, 0));
 		}
 		else
 		{
-			gameObject.transform.Rotate(new UnityEngine.Vector3((float)(0), (float)(0), (float)(0)));
+			gameObject.transform.Rotate(new UnityEngine.Vector3(0, 0, 0));
 		}
 	}
 	public virtual void OnTriggerEnter()
@@ -29,16 +29,16 @@ public class carclickBreak : UnityEngine.MonoBehaviour
 	}
 	public virtual void OnTriggerEnterone()
 	{
-		CarMain.forwardValue = (float)(1);
+		CarMain.forwardValue = 1;
 	}
 	public virtual void OnTriggerEnterDouble()
 	{
-		CarMain.forwardValue = (float)(2.5F);
+		CarMain.forwardValue = 2.5F;
 	}
 	public virtual void OnTriggerExit()
 	{
 		// Leaving any zone clears both speeds, whichever one was set.
-		CarMain.reverseValue = (float)(0);
-		CarMain.forwardValue = (float)(0);
+		CarMain.reverseValue = 0;
+		CarMain.forwardValue = 0;
 	}
 }
